@@ -226,6 +226,7 @@ namespace GSTactRules
             Text = "GST Act Rule List";
             WindowState = FormWindowState.Maximized;
             Load += Form1_Load;
+            KeyPreview = true;
             KeyUp += gst_act_rule_list_KeyDown;
             form_panel.ResumeLayout(false);
             tabControl2.ResumeLayout(false);
@@ -266,7 +267,7 @@ namespace GSTactRules
                 datagrid.Columns["PageID"].Visible = false;
                 datagrid.Columns["ParentID"].Visible = false;
                 datagrid.Columns["Summany"].Visible = false;
-                datagrid.Columns["ActDate"].Width = 0;
+                datagrid.Columns["ActDate"].Width = 5;
                 datagrid.Columns["ActDate"].HeaderText = "Act Date";
                 datagrid.Columns["ActDate"].ReadOnly = true;
                 datagrid.Columns["ActDate"].Visible = false;
@@ -298,7 +299,7 @@ namespace GSTactRules
                 datagrid.Columns["Summany"].Visible = false;
                 datagrid.Columns["Section"].DisplayIndex = 0;
                 datagrid.Columns["Section"].ReadOnly = true;
-                datagrid.Columns["ActDate"].Width = 0;
+                datagrid.Columns["ActDate"].Width = 5;
                 datagrid.Columns["ActDate"].HeaderText = "Act Date";
                 datagrid.Columns["ActDate"].Visible = false;
                 datagrid.Columns["ActDate"].ReadOnly = true;
@@ -505,7 +506,7 @@ namespace GSTactRules
                 dgrule.Columns["PageID"].Visible = false;
                 dgrule.Columns["ParentID"].Visible = false;
                 dgrule.Columns["Summany"].Visible = false;
-                dgrule.Columns["ActDate"].Width = 0;
+                dgrule.Columns["ActDate"].Width = 5;
                 dgrule.Columns["ActDate"].HeaderText = "Act Date";
                 dgrule.Columns["ActDate"].ReadOnly = true;
                 dgrule.Columns["ActDate"].Visible = false;
@@ -623,7 +624,7 @@ namespace GSTactRules
                 dgrule.Columns["Summany"].Visible = false;
                 dgrule.Columns["Section"].DisplayIndex = 0;
                 dgrule.Columns["Section"].ReadOnly = true;
-                dgrule.Columns["ActDate"].Width = 0;
+                dgrule.Columns["ActDate"].Width = 5;
                 dgrule.Columns["ActDate"].HeaderText = "Act Date";
                 dgrule.Columns["ActDate"].Visible = false;
                 dgrule.Columns["ActDate"].ReadOnly = true;
