@@ -1,10 +1,11 @@
 using System;
+using System.Collections;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
 using System.Windows.Forms;
-using GSTactRules.ServiceReference1;
 using NUnit.Framework;
 
 namespace GSTactRules.Tests
@@ -69,8 +70,9 @@ namespace GSTactRules.Tests
 
         static string[] Combo(DataGridView grid, int row, int column)
         {
-            var items = (System.Collections.IEnumerable)((DataGridViewComboBoxCell)grid.Rows[row].Cells[column]).DataSource;
-            return items.Cast<object>().Select(d => d is Data ? ((Data)d).ID + " " + ((Data)d).Section : ((Data1)d).ID + " " + ((Data1)d).Section).ToArray();
+            DataGridViewComboBoxCell cell = (DataGridViewComboBoxCell)grid.Rows[row].Cells[column];
+            return ((IEnumerable)cell.DataSource).Cast<object>()
+                .Select(d => TypeDescriptor.GetProperties(d)[cell.ValueMember].GetValue(d) + " " + TypeDescriptor.GetProperties(d)[cell.DisplayMember].GetValue(d)).ToArray();
         }
 
         [Test]
