@@ -364,7 +364,7 @@ namespace GSTactRules
 
                 for (int i = 0; i < lst.Count; i++)
                 {
-                    if (lst[i].Rule.Count > 0)
+                    if (lst[i].Rule.Count > 0 || lst[i].Form.Count > 0)
                     {
                         for (int j = 0; j < datagrid.Rows.Count; j++)
                         {
@@ -687,7 +687,7 @@ namespace GSTactRules
 
                 for (int i = 0; i < lst.Count; i++)
                 {
-                    if (lst[i].Rule.Count > 0)
+                    if (lst[i].Rule.Count > 0 || lst[i].Form.Count > 0)
                     {
                         for (int j = 0; j < dgrule.Rows.Count; j++)
                         {
@@ -707,7 +707,7 @@ namespace GSTactRules
 
                                 }
                                 Data1 d1 = new Data1();
-
+                                parent_id = lst[i].ParentID;
                                 if (lst[i].Form.Count > 0)
                                 {
                                     (dgrule.Rows[j].Cells[3] as DataGridViewComboBoxCell).DataSource = lst[i].Form.Distinct().ToList();

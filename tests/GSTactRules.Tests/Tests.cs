@@ -94,6 +94,7 @@ namespace GSTactRules.Tests
             Assert.AreEqual(new[] { "2006 Rule 8 - Application for registration", "2007 Rule 9 - Verification of the application and approval", "2008 Rule 10 - Issue of registration certificate" }, Combo(grid, 2, 2));
             Assert.AreEqual(new[] { "3003 GST REG-01", "3004 GST REG-06" }, Combo(grid, 2, 3));
             Assert.IsNull(((DataGridViewComboBoxCell)grid.Rows[1].Cells[2]).DataSource);
+            Assert.AreEqual(new[] { "3003 GST REG-01" }, Combo(grid, 1, 3));
         }
 
         [Test]
@@ -108,6 +109,8 @@ namespace GSTactRules.Tests
             Assert.AreEqual("Associated Section", grid.Columns[2].HeaderText);
             Assert.AreEqual(new[] { "1007 Section 10 - Composition levy" }, Combo(grid, 0, 2));
             Assert.AreEqual(new[] { "3001 GST CMP-01", "3002 GST CMP-02" }, Combo(grid, 0, 3));
+            Assert.AreEqual(new[] { "3005 GST CMP-04" }, Combo(grid, 3, 3));
+            Assert.AreEqual(6, list.parent_id);
         }
 
         [Test]
