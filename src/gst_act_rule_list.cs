@@ -248,7 +248,6 @@ namespace GSTactRules
         {
             lblheader.Location = new System.Drawing.Point(this.Width / 2 - 100, 6);
             label1.Left = Width - 240;
-            string label1text = label1.Text;
             obj = new Service1Client();
             bindgrid(-164+"");
 
@@ -368,10 +367,8 @@ namespace GSTactRules
                     {
                         for (int j = 0; j < datagrid.Rows.Count; j++)
                         {
-                            if (datagrid.Rows[j].Cells["Section"].Value.ToString().Trim() == lst[i].Section.ToString().Trim())
+                            if (datagrid.Rows[j].Cells["Section"].Value.ToString().Trim() == lst[i].Section.Trim())
                             {
-
-                                Data d = new Data();
 
                                 if (lst[i].Rule.Count > 0)
                                 {
@@ -383,7 +380,6 @@ namespace GSTactRules
 
 
                                 }
-                                Data1 d1 = new Data1();
                                 parent_id = lst[i].ParentID;
                                 if (lst[i].Form.Count > 0)
                                 {
@@ -484,7 +480,7 @@ namespace GSTactRules
             if (cmb.SelectedIndex >= 0)
             {
                 string act_id = datagrid.CurrentRow.Cells["PageID"].Value.ToString();
-                gst_act_rule_details fr = new gst_act_rule_details(cmb.Text.ToString());
+                gst_act_rule_details fr = new gst_act_rule_details(cmb.Text);
                 fr.parentid = parent_id;
                 fr.pageid = Convert.ToInt32(cmb.SelectedValue.ToString());
                 fr.mainid = -193;
@@ -600,7 +596,7 @@ namespace GSTactRules
             if (cmb.SelectedIndex >= 0)
             {
                 string act_id = dgrule.CurrentRow.Cells["PageID"].Value.ToString();
-                gst_act_rule_details fr = new gst_act_rule_details(cmb.Text.ToString());
+                gst_act_rule_details fr = new gst_act_rule_details(cmb.Text);
                 fr.parentid = parent_id;
                 fr.pageid = Convert.ToInt32(cmb.SelectedValue.ToString());
                 fr.mainid = -164;
@@ -691,10 +687,8 @@ namespace GSTactRules
                     {
                         for (int j = 0; j < dgrule.Rows.Count; j++)
                         {
-                            if (dgrule.Rows[j].Cells["Section"].Value.ToString().Trim() == lst[i].Section.ToString().Trim())
+                            if (dgrule.Rows[j].Cells["Section"].Value.ToString().Trim() == lst[i].Section.Trim())
                             {
-
-                                Data d = new Data();
 
                                 if (lst[i].Rule.Count > 0)
                                 {
@@ -706,7 +700,6 @@ namespace GSTactRules
 
 
                                 }
-                                Data1 d1 = new Data1();
                                 parent_id = lst[i].ParentID;
                                 if (lst[i].Form.Count > 0)
                                 {
