@@ -736,7 +736,7 @@ namespace GSTactRules
 
         private void gst_act_rule_list_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyCode == Keys.Escape)
             {
                 btnback_Click(null, null);
             }
@@ -744,7 +744,7 @@ namespace GSTactRules
 
         private void tabControl2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 btnback_Click(null, null);
             }
