@@ -124,7 +124,7 @@ namespace GSTactRules
             datagrid.CellMouseEnter += datagrid_CellMouseEnter;
             datagrid.CellMouseLeave += datagrid_CellMouseLeave;
             datagrid.DataError += datagrid_DataError;
-            datagrid.EditingControlShowing += datagrid_EditingControlShowing_1;
+            datagrid.EditingControlShowing += datagrid_EditingControlShowing;
             // 
             // tabPage2
             // 
@@ -225,9 +225,9 @@ namespace GSTactRules
             Name = "gst_act_rule_list";
             Text = "GST Act Rule List";
             WindowState = FormWindowState.Maximized;
-            Load += Form1_Load;
+            Load += gst_act_rule_list_Load;
             KeyPreview = true;
-            KeyUp += gst_act_rule_list_KeyDown;
+            KeyUp += gst_act_rule_list_KeyUp;
             form_panel.ResumeLayout(false);
             tabControl2.ResumeLayout(false);
             tabPage1.ResumeLayout(false);
@@ -244,7 +244,7 @@ namespace GSTactRules
         {
             InitializeComponent();
         }
-        private void Form1_Load(object sender, EventArgs e)
+        private void gst_act_rule_list_Load(object sender, EventArgs e)
         {
             lblheader.Location = new System.Drawing.Point(this.Width / 2 - 100, 6);
             label1.Left = Width - 240;
@@ -461,7 +461,7 @@ namespace GSTactRules
 
 
 
-        private void datagrid_EditingControlShowing_1(object sender, DataGridViewEditingControlShowingEventArgs e)
+        private void datagrid_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             if (e.Control is ComboBox)
             {
@@ -625,7 +625,7 @@ namespace GSTactRules
                 dgrule.Columns["ActDate"].Visible = false;
                 dgrule.Columns["ActDate"].ReadOnly = true;
                 dgrule.Columns["Section"].HeaderText = headertext;
-                DataGridViewComboBoxColumn cmbrule = new System.Windows.Forms.DataGridViewComboBoxColumn()
+                DataGridViewComboBoxColumn cmbsection = new System.Windows.Forms.DataGridViewComboBoxColumn()
                 {
                     DisplayStyle = DataGridViewComboBoxDisplayStyle.DropDownButton,
 
@@ -648,10 +648,10 @@ namespace GSTactRules
                     Width=90
 
                 };
-                cmbrule.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
+                cmbsection.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
                 dgrule.TabStop = true;
                 dgrule.Focus();
-                dgrule.Columns.Insert(2, cmbrule);
+                dgrule.Columns.Insert(2, cmbsection);
 
                 DataGridViewComboBoxColumn cmbform = new DataGridViewComboBoxColumn()
                 {
@@ -734,7 +734,7 @@ namespace GSTactRules
             e.Cancel = true;
         }
 
-        private void gst_act_rule_list_KeyDown(object sender, KeyEventArgs e)
+        private void gst_act_rule_list_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
